@@ -43,4 +43,6 @@ public class CTimerClass : _CTimer, CTimer, __CTimer_Event
   [DispId(1610809347)]
   [TypeLibFunc(TypeLibFuncFlags.FHidden)]
   public virtual extern void PulseTimer();
+
+  public virtual extern event __CTimer_ThatTimeEventHandler ThatTime;
 }

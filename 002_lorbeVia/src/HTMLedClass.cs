@@ -228,4 +228,36 @@ public class HTMLedClass : _HTMLed, HTMLed, __HTMLed_Event
   [MethodImpl(MethodImplOptions.InternalCall)]
   [DispId(1610809644)]
   public virtual extern void FTPCancelTransfer();
+
+  public virtual extern event __HTMLed_ErrorEventHandler Error;
+
+  public virtual extern event __HTMLed_FTPSuccessEventHandler FTPSuccess;
+
+  public virtual extern event __HTMLed_FTPErrorEventHandler FTPError;
+
+  public virtual extern event __HTMLed_ASCIIKeyPressEventHandler ASCIIKeyPress;
+
+  public virtual extern event __HTMLed_FTPTransferProgressEventHandler FTPTransferProgress;
+
+  public virtual extern event __HTMLed_SpellCheckCompleteEventHandler SpellCheckComplete;
+
+  public virtual extern event __HTMLed_ToolButtonClickEventHandler ToolButtonClick;
+
+  public virtual extern event __HTMLed_MenuClickEventHandler MenuClick;
+
+  public virtual extern event __HTMLed_BeforeLibraryInsertEventHandler BeforeLibraryInsert;
+
+  public virtual extern event __HTMLed_BeforeCodeViewChangeEventHandler BeforeCodeViewChange;
+
+  public virtual extern event __HTMLed_BeforeGetDocumentHTMLEventHandler BeforeGetDocumentHTML;
+
+  public virtual extern event __HTMLed_SpellCheckWordEventHandler SpellCheckWord;
+
+  public virtual extern event __HTMLed_DocumentClickEventHandler DocumentClick;
+
+  public virtual extern event __HTMLed_BeginImageUploadEventHandler BeginImageUpload;
+
+  public virtual extern event __HTMLed_EndImageUploadEventHandler EndImageUpload;
+
+  public virtual extern event __HTMLed_BeforeNavigateEventHandler BeforeNavigate;
 }

@@ -174,7 +174,7 @@ namespace lorbeVia
 
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -1,0 +1,6 @@
+namespace lorbeVia
+{
+    public interface clsDirectoryItem
+    {
+    }
+}

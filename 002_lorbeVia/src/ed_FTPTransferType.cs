@@ -1,0 +1,5 @@
+namespace lorbeVia;
+
+public enum ed_FTPTransferType
+{
+}
