@@ -1,3 +1,6 @@
+using System;
+using System.Runtime.InteropServices;
+
 namespace lorbeVia
 {
     /// <summary>
@@ -22,5 +25,35 @@ namespace lorbeVia
         event __HTMLed_EndImageUploadEventHandler __HTMLed_Event.EndImageUpload { add => add_EndImageUpload(value); remove => remove_EndImageUpload(value); }
         event __HTMLed_BeforeNavigateEventHandler __HTMLed_Event.BeforeNavigate { add => add_BeforeNavigate(value); remove => remove_BeforeNavigate(value); }
 
+        /// <summary>
+        /// Unadvises every helper still in the list and releases the connection point; Dispose
+        /// runs it as well, and the next add_ then starts over with Init. Nothing it throws leaves
+        /// the finalizer.
+        /// </summary>
+        ~__HTMLed_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (__HTMLed_SinkHelper helper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }
