@@ -13,7 +13,6 @@ namespace AxlorbeVia
 	[System.Windows.Forms.AxHost.Clsid("{b068afb5-ac36-49f9-b6a4-06c0178602a6}")]
 	public class AxHTMLed : System.Windows.Forms.AxHost
 	{
-		private AxHTMLedEventMulticaster eventMulticaster;
 		private IConnectionPoint connectionPoint;
 		private int cookie;
 
@@ -40,10 +39,9 @@ namespace AxlorbeVia
 
 		protected override void CreateSink()
 		{
-			this.eventMulticaster = new AxHTMLedEventMulticaster(this);
 			Guid riid = typeof(lorbeVia.__HTMLed).GUID;
 			((IConnectionPointContainer)this.GetOcx()).FindConnectionPoint(ref riid, out this.connectionPoint);
-			this.connectionPoint.Advise(this.eventMulticaster, out this.cookie);
+			this.connectionPoint.Advise(new AxHTMLedEventMulticaster(this), out this.cookie);
 		}
 
 		protected override void DetachSink()

@@ -1091,7 +1091,7 @@ namespace lorbeVia {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(ConnectionPointContainer));
         }
         /// <summary>
-        /// Does not itself unadvise helpers or clear the fields shown here.
+        /// Runs the finalizer, which unadvises every helper and releases the connection point.
         /// </summary>
         public void Dispose() 
         {
