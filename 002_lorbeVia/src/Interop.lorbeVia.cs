@@ -231,43 +231,43 @@ namespace lorbeVia
         /// Arguments are passed by ref, so values a handler assigns are written back to the COM
         /// caller when the call returns.
         /// </summary>
-        public void Error(ref int ErrorNumber, ref string Description)
+        public void Error(ref int errNo, ref string errDesc)
         {
             if (m_ErrorDelegate != null)
             {
-                m_ErrorDelegate(ref ErrorNumber, ref Description);
+                m_ErrorDelegate(ref errNo, ref errDesc);
             }
         }
 
-        public void FTPSuccess(ref int TransferType, ref string LocalFile)
+        public void FTPSuccess(ref int id, ref string Message)
         {
             if (m_FTPSuccessDelegate != null)
             {
-                m_FTPSuccessDelegate(ref TransferType, ref LocalFile);
+                m_FTPSuccessDelegate(ref id, ref Message);
             }
         }
 
-        public void FTPError(ref int ErrorNumber, ref string Description)
+        public void FTPError(ref int errNo, ref string errDesc)
         {
             if (m_FTPErrorDelegate != null)
             {
-                m_FTPErrorDelegate(ref ErrorNumber, ref Description);
+                m_FTPErrorDelegate(ref errNo, ref errDesc);
             }
         }
 
-        public void ASCIIKeyPress(ref int KeyCode, ref bool InTable, ref bool InATag)
+        public void ASCIIKeyPress(ref int KeyCode, ref bool Shift, ref bool Control)
         {
             if (m_ASCIIKeyPressDelegate != null)
             {
-                m_ASCIIKeyPressDelegate(ref KeyCode, ref InTable, ref InATag);
+                m_ASCIIKeyPressDelegate(ref KeyCode, ref Shift, ref Control);
             }
         }
 
-        public void FTPTransferProgress(ref int BytesSent, ref int Percent)
+        public void FTPTransferProgress(ref int CurrentBytes, ref int TotalBytes)
         {
             if (m_FTPTransferProgressDelegate != null)
             {
-                m_FTPTransferProgressDelegate(ref BytesSent, ref Percent);
+                m_FTPTransferProgressDelegate(ref CurrentBytes, ref TotalBytes);
             }
         }
 
@@ -280,54 +280,54 @@ namespace lorbeVia
         }
 
         /// <summary>
-        /// Cancel and StatusBarText are ref, so a handler's assignments to them go back to the
+        /// cancel and buttonName are ref, so a handler's assignments to them go back to the
         /// caller once the handler returns.
         /// </summary>
-        public void ToolButtonClick(ref string ButtonName, ref short Shift, ref string StatusBarText, ref bool Cancel)
+        public void ToolButtonClick(ref string Toolbar, ref short index, ref string buttonName, ref bool cancel)
         {
             if (m_ToolButtonClickDelegate != null)
             {
-                m_ToolButtonClickDelegate(ref ButtonName, ref Shift, ref StatusBarText, ref Cancel);
+                m_ToolButtonClickDelegate(ref Toolbar, ref index, ref buttonName, ref cancel);
             }
         }
 
-        public void MenuClick(ref string MenuName, ref bool Cancel)
+        public void MenuClick(ref string MenuItem, ref bool cancel)
         {
             if (m_MenuClickDelegate != null)
             {
-                m_MenuClickDelegate(ref MenuName, ref Cancel);
+                m_MenuClickDelegate(ref MenuItem, ref cancel);
             }
         }
 
-        public void BeforeLibraryInsert(ref string HTML, ref bool Cancel)
+        public void BeforeLibraryInsert(ref string AssetName, ref bool cancel)
         {
             if (m_BeforeLibraryInsertDelegate != null)
             {
-                m_BeforeLibraryInsertDelegate(ref HTML, ref Cancel);
+                m_BeforeLibraryInsertDelegate(ref AssetName, ref cancel);
             }
         }
 
-        public void BeforeCodeViewChange(ref bool Cancel, ref bool InCodeView)
+        public void BeforeCodeViewChange(ref bool CurrentlyWYSIWYG, ref bool cancel)
         {
             if (m_BeforeCodeViewChangeDelegate != null)
             {
-                m_BeforeCodeViewChangeDelegate(ref Cancel, ref InCodeView);
+                m_BeforeCodeViewChangeDelegate(ref CurrentlyWYSIWYG, ref cancel);
             }
         }
 
-        public void BeforeGetDocumentHTML(ref string HTML)
+        public void BeforeGetDocumentHTML(ref string CurrentDocumentHTML)
         {
             if (m_BeforeGetDocumentHTMLDelegate != null)
             {
-                m_BeforeGetDocumentHTMLDelegate(ref HTML);
+                m_BeforeGetDocumentHTMLDelegate(ref CurrentDocumentHTML);
             }
         }
 
-        public void SpellCheckWord(ref bool CancelCheck, ref string Word, ref string Suggestions, ref bool CheckWord)
+        public void SpellCheckWord(ref bool Cancelled, ref string oldWord, ref string newWord, ref bool AddThisWord)
         {
             if (m_SpellCheckWordDelegate != null)
             {
-                m_SpellCheckWordDelegate(ref CancelCheck, ref Word, ref Suggestions, ref CheckWord);
+                m_SpellCheckWordDelegate(ref Cancelled, ref oldWord, ref newWord, ref AddThisWord);
             }
         }
 
@@ -335,11 +335,11 @@ namespace lorbeVia
         /// The clicked element arrives untyped as object; a handler must cast it to whatever
         /// interface it expects.
         /// </summary>
-        public void DocumentClick(ref object HTMLElement)
+        public void DocumentClick(ref object CurrentElement)
         {
             if (m_DocumentClickDelegate != null)
             {
-                m_DocumentClickDelegate(ref HTMLElement);
+                m_DocumentClickDelegate(ref CurrentElement);
             }
         }
 
@@ -363,11 +363,11 @@ namespace lorbeVia
             }
         }
 
-        public void BeforeNavigate(ref string URL, ref string Target, ref bool Cancel)
+        public void BeforeNavigate(ref string TheURL, ref string TheFrameName, ref bool CancelNavigate)
         {
             if (m_BeforeNavigateDelegate != null)
             {
-                m_BeforeNavigateDelegate(ref URL, ref Target, ref Cancel);
+                m_BeforeNavigateDelegate(ref TheURL, ref TheFrameName, ref CancelNavigate);
             }
         }
 
