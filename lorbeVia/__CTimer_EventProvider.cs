@@ -56,7 +56,7 @@ namespace lorbeVia
             // With the ComTypes interop interface, a failing HRESULT surfaces as an exception, and
             // the fields then stay unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             // A fresh list each time, so entries from before a full release never survive into a
             // new connection.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -74,14 +74,14 @@ namespace lorbeVia
                 }
                 // One sink per handler, so each has its own cookie; adding the same handler twice
                 // gives two sinks, and each needs its own remove.
-                __CTimer_SinkHelper __CTimer_SinkHelper = new __CTimer_SinkHelper();
+                __CTimer_SinkHelper helper = new __CTimer_SinkHelper();
                 int pdwCookie = 0;
                 // If Advise throws, the helper is never added to the list, so no stale cookie is
                 // kept.
-                m_ConnectionPoint.Advise(__CTimer_SinkHelper, out pdwCookie);
-                __CTimer_SinkHelper.m_dwCookie = pdwCookie;
-                __CTimer_SinkHelper.m_ThatTimeDelegate = handler;
-                m_aEventSinkHelpers.Add(__CTimer_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out pdwCookie);
+                helper.m_dwCookie = pdwCookie;
+                helper.m_ThatTimeDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -96,20 +96,20 @@ namespace lorbeVia
                     int count = m_aEventSinkHelpers.Count;
                     // The bound is fixed before the loop, but the break after the single removal
                     // means the shifted indices are never visited.
-                    for (int i = 0; i < 0 + count; i++)
+                    for (int i = 0; i < count; i++)
                     {
-                        __CTimer_SinkHelper __CTimer_SinkHelper = (__CTimer_SinkHelper)m_aEventSinkHelpers[i];
+                        __CTimer_SinkHelper helper = (__CTimer_SinkHelper)m_aEventSinkHelpers[i];
                         // Delegate equality compares target and method, so a separately created
                         // delegate for the same method on the same object still matches; only the
                         // first match is removed.
-                        if (__CTimer_SinkHelper.m_ThatTimeDelegate == null || !__CTimer_SinkHelper.m_ThatTimeDelegate.Equals(handler))
+                        if (helper.m_ThatTimeDelegate == null || !helper.m_ThatTimeDelegate.Equals(handler))
                         {
                             continue;
                         }
                         // The entry leaves the list before Unadvise, so if Unadvise throws, the
                         // sink is already forgotten.
                         m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(__CTimer_SinkHelper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // Count was read before RemoveAt, so 1 means the list is now empty; for
                         // example, with two handlers the first removal sees 2 and keeps the
                         // connection, and the second sees 1 and releases it.
