@@ -37,17 +37,17 @@ namespace lorbeVia {
         /// found null. It asks the container for the connection point of the event interface named
         /// by the GUID, then starts an empty helper list, replacing any earlier one.
         /// </summary>
-        private void Init() 
+        private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempIConnectionPoint = null;
             // A System.Guid built from a 16-byte array; FindConnectionPoint below looks up the
             // connection point by this value.
-            System.Guid guidValue           = new System.Guid(new byte[] {(byte)22, (byte)107, (byte)24, (byte)223, (byte)155, (byte)200, (byte)227, (byte)69, (byte)146, (byte)148, (byte)142, (byte)124, (byte)171, (byte)168, (byte)118, (byte)96});
+            System.Guid guidValue = new System.Guid(new byte[] {22, 107, 24, 223, 155, 200, 227, 69, 146, 148, 142, 124, 171, 168, 118, 96});
             // ComTypes declares this call without PreserveSig, so a failing HRESULT arrives as an
             // exception. Both fields then keep their old values, and the add_ that called Init
             // releases the lock in its finally and passes the exception on.
             m_ConnectionPointContainer.FindConnectionPoint(ref guidValue, out tempIConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempIConnectionPoint));
+            m_ConnectionPoint = tempIConnectionPoint;
             // A fresh list for each new connection point keeps cookies from an earlier, released
             // connection point out of later Unadvise calls.
             m_aEventSinkHelpers = new ArrayList();
@@ -57,15 +57,12 @@ namespace lorbeVia {
         /// Subscribes NewDelegate by creating and advising a dedicated helper; the delegate itself
         /// is never combined with others, so each subscription keeps its own cookie.
         /// </summary>
-        public void add_Error(__HTMLed_ErrorEventHandler NewDelegate) 
+        public void add_Error(__HTMLed_ErrorEventHandler NewDelegate)
         {
-            // The only arithmetic inside these blocks is the loop counter in the remove_ methods,
-            // which stays below nCount, so the unchecked context never changes a result.
-            unchecked {
-                // Taken before the try so that the finally only runs Exit once the lock is held.
-                // Every add_ and remove_ locks on this same instance, so they are serialized
-                // against each other and against any other code that locks this object.
-                System.Threading.Monitor.Enter(this);
+            // Taken before the try so that the finally only runs Exit once the lock is held.
+            // Every add_ and remove_ locks on this same instance, so they are serialized
+            // against each other and against any other code that locks this object.
+            System.Threading.Monitor.Enter(this);
             try {
                 // True on the first subscription and again after a remove_ has released the last
                 // helper.
@@ -92,19 +89,17 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Unsubscribes one earlier add_Error registration. A delegate that was never added, or
         /// that was already removed, leaves everything unchanged and raises no error.
         /// </summary>
-        public void remove_Error(__HTMLed_ErrorEventHandler NewDelegate) 
+        public void remove_Error(__HTMLed_ErrorEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 // A null list means nothing is subscribed, either because no add_ ever ran or
                 // because the last helper was already removed, so the method only unlocks.
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     // nCount is a snapshot taken before any removal. It bounds the loop and, after
                     // a match, tells whether the removed helper was the last one.
@@ -114,12 +109,12 @@ namespace lorbeVia {
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
                             // Only helpers whose Error field is set are considered.
                             // Delegate.Equals matches delegates of the same type, target and
                             // method, so a separately created delegate for the same handler also
                             // matches. A null NewDelegate never matches.
-                            if ((TempHelper.m_ErrorDelegate)is null == false && TempHelper.m_ErrorDelegate.Equals(NewDelegate) == true) {
+                            if (TempHelper.m_ErrorDelegate != null && TempHelper.m_ErrorDelegate.Equals(NewDelegate)) {
                                 // The helper leaves the list before Unadvise runs, so if Unadvise
                                 // throws, the list no longer tracks that cookie.
                                 m_aEventSinkHelpers.RemoveAt(Counter);
@@ -136,13 +131,13 @@ namespace lorbeVia {
                                 // m_ConnectionPoint null and calls Init again.
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            // Stops after the first match. A handler added twice needs two remove_
-                            // calls, and the earlier registration is removed first.
-                            break;
+                                // Stops after the first match. A handler added twice needs two
+                                // remove_ calls, and the earlier registration is removed first.
+                                break;
                             }
                             // The index only advances when nothing was removed; after a removal
                             // the loop exits, so shifted list indexes are never read.
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -152,16 +147,14 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Follows the add_Error path, but the delegate goes into m_FTPSuccessDelegate. All event
         /// kinds share one connection point and list, so if any other subscription already exists,
         /// Init is skipped here.
         /// </summary>
-        public void add_FTPSuccess(__HTMLed_FTPSuccessEventHandler NewDelegate) 
+        public void add_FTPSuccess(__HTMLed_FTPSuccessEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -178,26 +171,24 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Looks only at helpers carrying an FTPSuccess delegate. Example: for the list [Error
         /// helper, FTPSuccess helper], index 0 is skipped and index 1 is removed; since nCount was
         /// 2, the connection point stays.
         /// </summary>
-        public void remove_FTPSuccess(__HTMLed_FTPSuccessEventHandler NewDelegate) 
+        public void remove_FTPSuccess(__HTMLed_FTPSuccessEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_FTPSuccessDelegate)is null == false && TempHelper.m_FTPSuccessDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_FTPSuccessDelegate != null && TempHelper.m_FTPSuccessDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 // Helpers of other event kinds count here too, so the connection
@@ -206,9 +197,9 @@ namespace lorbeVia {
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -218,15 +209,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Same advise sequence as the other add_ methods, with the delegate stored in
         /// m_FTPErrorDelegate after Advise has returned a cookie.
         /// </summary>
-        public void add_FTPError(__HTMLed_FTPErrorEventHandler NewDelegate) 
+        public void add_FTPError(__HTMLed_FTPErrorEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -243,34 +232,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// When no helper holds a matching FTPError delegate, the loop runs all nCount iterations
         /// without effect and the method returns.
         /// </summary>
-        public void remove_FTPError(__HTMLed_FTPErrorEventHandler NewDelegate) 
+        public void remove_FTPError(__HTMLed_FTPErrorEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_FTPErrorDelegate)is null == false && TempHelper.m_FTPErrorDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_FTPErrorDelegate != null && TempHelper.m_FTPErrorDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -280,14 +267,12 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Each call costs one Advise call on the connection point, whichever event kind it serves.
         /// </summary>
-        public void add_ASCIIKeyPress(__HTMLed_ASCIIKeyPressEventHandler NewDelegate) 
+        public void add_ASCIIKeyPress(__HTMLed_ASCIIKeyPressEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -304,34 +289,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Walks the list from the start, so if one key-press handler was added more than once, its
         /// oldest registration goes first.
         /// </summary>
-        public void remove_ASCIIKeyPress(__HTMLed_ASCIIKeyPressEventHandler NewDelegate) 
+        public void remove_ASCIIKeyPress(__HTMLed_ASCIIKeyPressEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_ASCIIKeyPressDelegate)is null == false && TempHelper.m_ASCIIKeyPressDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_ASCIIKeyPressDelegate != null && TempHelper.m_ASCIIKeyPressDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -341,15 +324,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Stores the delegate in m_FTPTransferProgressDelegate. The lock is held across Advise, so
         /// a concurrent remove_ waits until this helper is in the list.
         /// </summary>
-        public void add_FTPTransferProgress(__HTMLed_FTPTransferProgressEventHandler NewDelegate) 
+        public void add_FTPTransferProgress(__HTMLed_FTPTransferProgressEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -366,34 +347,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Unadvise receives the cookie saved by add_FTPTransferProgress. Once removed here, the
         /// helper cannot be found by any later remove_ call.
         /// </summary>
-        public void remove_FTPTransferProgress(__HTMLed_FTPTransferProgressEventHandler NewDelegate) 
+        public void remove_FTPTransferProgress(__HTMLed_FTPTransferProgressEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_FTPTransferProgressDelegate)is null == false && TempHelper.m_FTPTransferProgressDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_FTPTransferProgressDelegate != null && TempHelper.m_FTPTransferProgressDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -403,15 +382,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Registers a spell-check-complete handler on the shared connection point, creating that
         /// connection point first if no subscription of any kind is live.
         /// </summary>
-        public void add_SpellCheckComplete(__HTMLed_SpellCheckCompleteEventHandler NewDelegate) 
+        public void add_SpellCheckComplete(__HTMLed_SpellCheckCompleteEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -428,34 +405,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// If the matched helper is the only one in the list, this call also releases the
         /// connection point and resets the list to null.
         /// </summary>
-        public void remove_SpellCheckComplete(__HTMLed_SpellCheckCompleteEventHandler NewDelegate) 
+        public void remove_SpellCheckComplete(__HTMLed_SpellCheckCompleteEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_SpellCheckCompleteDelegate)is null == false && TempHelper.m_SpellCheckCompleteDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_SpellCheckCompleteDelegate != null && TempHelper.m_SpellCheckCompleteDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -465,15 +440,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Stores the delegate in m_ToolButtonClickDelegate on its own helper; no other delegate
         /// field of that helper is set.
         /// </summary>
-        public void add_ToolButtonClick(__HTMLed_ToolButtonClickEventHandler NewDelegate) 
+        public void add_ToolButtonClick(__HTMLed_ToolButtonClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -490,34 +463,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Removes the first helper whose tool-button delegate equals NewDelegate and ignores
         /// helpers of every other event kind.
         /// </summary>
-        public void remove_ToolButtonClick(__HTMLed_ToolButtonClickEventHandler NewDelegate) 
+        public void remove_ToolButtonClick(__HTMLed_ToolButtonClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_ToolButtonClickDelegate)is null == false && TempHelper.m_ToolButtonClickDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_ToolButtonClickDelegate != null && TempHelper.m_ToolButtonClickDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -527,15 +498,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Same path as every add_ method; the delegate is placed in m_MenuClickDelegate only after
         /// Advise succeeds.
         /// </summary>
-        public void add_MenuClick(__HTMLed_MenuClickEventHandler NewDelegate) 
+        public void add_MenuClick(__HTMLed_MenuClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -552,33 +521,31 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// A null list returns at once; otherwise at most one helper is removed per call.
         /// </summary>
-        public void remove_MenuClick(__HTMLed_MenuClickEventHandler NewDelegate) 
+        public void remove_MenuClick(__HTMLed_MenuClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_MenuClickDelegate)is null == false && TempHelper.m_MenuClickDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_MenuClickDelegate != null && TempHelper.m_MenuClickDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -588,14 +555,12 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Subscribes a before-library-insert handler through a dedicated helper and cookie.
         /// </summary>
-        public void add_BeforeLibraryInsert(__HTMLed_BeforeLibraryInsertEventHandler NewDelegate) 
+        public void add_BeforeLibraryInsert(__HTMLed_BeforeLibraryInsertEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -612,34 +577,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Matches on m_BeforeLibraryInsertDelegate only. Releasing the connection point depends on
         /// the list count from before the removal, not on how many library-insert handlers remain.
         /// </summary>
-        public void remove_BeforeLibraryInsert(__HTMLed_BeforeLibraryInsertEventHandler NewDelegate) 
+        public void remove_BeforeLibraryInsert(__HTMLed_BeforeLibraryInsertEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_BeforeLibraryInsertDelegate)is null == false && TempHelper.m_BeforeLibraryInsertDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_BeforeLibraryInsertDelegate != null && TempHelper.m_BeforeLibraryInsertDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -649,15 +612,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Stores the delegate in m_BeforeCodeViewChangeDelegate after advising the helper on the
         /// shared connection point.
         /// </summary>
-        public void add_BeforeCodeViewChange(__HTMLed_BeforeCodeViewChangeEventHandler NewDelegate) 
+        public void add_BeforeCodeViewChange(__HTMLed_BeforeCodeViewChangeEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -674,34 +635,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Example: with nCount 1 and a matching helper, the list becomes empty, the connection
         /// point is released, and both fields become null.
         /// </summary>
-        public void remove_BeforeCodeViewChange(__HTMLed_BeforeCodeViewChangeEventHandler NewDelegate) 
+        public void remove_BeforeCodeViewChange(__HTMLed_BeforeCodeViewChangeEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_BeforeCodeViewChangeDelegate)is null == false && TempHelper.m_BeforeCodeViewChangeDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_BeforeCodeViewChangeDelegate != null && TempHelper.m_BeforeCodeViewChangeDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -711,15 +670,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Registers a before-get-document-HTML handler; like the other add_ methods, it is
         /// serialized against all subscribe and unsubscribe calls by the instance lock.
         /// </summary>
-        public void add_BeforeGetDocumentHTML(__HTMLed_BeforeGetDocumentHTMLEventHandler NewDelegate) 
+        public void add_BeforeGetDocumentHTML(__HTMLed_BeforeGetDocumentHTMLEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -736,34 +693,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// The first equal m_BeforeGetDocumentHTMLDelegate wins; helpers of other kinds, or with
         /// that field null, are stepped over.
         /// </summary>
-        public void remove_BeforeGetDocumentHTML(__HTMLed_BeforeGetDocumentHTMLEventHandler NewDelegate) 
+        public void remove_BeforeGetDocumentHTML(__HTMLed_BeforeGetDocumentHTMLEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_BeforeGetDocumentHTMLDelegate)is null == false && TempHelper.m_BeforeGetDocumentHTMLDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_BeforeGetDocumentHTMLDelegate != null && TempHelper.m_BeforeGetDocumentHTMLDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -773,15 +728,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Adds a spell-check-word handler with its own helper; repeating the call with the same
         /// delegate adds another registration.
         /// </summary>
-        public void add_SpellCheckWord(__HTMLed_SpellCheckWordEventHandler NewDelegate) 
+        public void add_SpellCheckWord(__HTMLed_SpellCheckWordEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -798,33 +751,31 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Same search and release rules as remove_Error, keyed on m_SpellCheckWordDelegate.
         /// </summary>
-        public void remove_SpellCheckWord(__HTMLed_SpellCheckWordEventHandler NewDelegate) 
+        public void remove_SpellCheckWord(__HTMLed_SpellCheckWordEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_SpellCheckWordDelegate)is null == false && TempHelper.m_SpellCheckWordDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_SpellCheckWordDelegate != null && TempHelper.m_SpellCheckWordDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -834,14 +785,12 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Stores the delegate in m_DocumentClickDelegate on a newly advised helper.
         /// </summary>
-        public void add_DocumentClick(__HTMLed_DocumentClickEventHandler NewDelegate) 
+        public void add_DocumentClick(__HTMLed_DocumentClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -858,34 +807,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Unadvises the first matching document-click helper. The connection point survives while
         /// any other helper remains in the list.
         /// </summary>
-        public void remove_DocumentClick(__HTMLed_DocumentClickEventHandler NewDelegate) 
+        public void remove_DocumentClick(__HTMLed_DocumentClickEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_DocumentClickDelegate)is null == false && TempHelper.m_DocumentClickDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_DocumentClickDelegate != null && TempHelper.m_DocumentClickDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -895,15 +842,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Registers a begin-image-upload handler, calling Init first when no connection point is
         /// cached.
         /// </summary>
-        public void add_BeginImageUpload(__HTMLed_BeginImageUploadEventHandler NewDelegate) 
+        public void add_BeginImageUpload(__HTMLed_BeginImageUploadEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -920,34 +865,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Keyed on m_BeginImageUploadDelegate; a delegate registered only for EndImageUpload is
         /// not found here.
         /// </summary>
-        public void remove_BeginImageUpload(__HTMLed_BeginImageUploadEventHandler NewDelegate) 
+        public void remove_BeginImageUpload(__HTMLed_BeginImageUploadEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_BeginImageUploadDelegate)is null == false && TempHelper.m_BeginImageUploadDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_BeginImageUploadDelegate != null && TempHelper.m_BeginImageUploadDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -957,15 +900,13 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Registers an end-image-upload handler on its own helper, separate from any
         /// begin-image-upload helper.
         /// </summary>
-        public void add_EndImageUpload(__HTMLed_EndImageUploadEventHandler NewDelegate) 
+        public void add_EndImageUpload(__HTMLed_EndImageUploadEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -982,34 +923,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Keyed on m_EndImageUploadDelegate; the lock and release rules match the other remove_
         /// methods.
         /// </summary>
-        public void remove_EndImageUpload(__HTMLed_EndImageUploadEventHandler NewDelegate) 
+        public void remove_EndImageUpload(__HTMLed_EndImageUploadEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_EndImageUploadDelegate)is null == false && TempHelper.m_EndImageUploadDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_EndImageUploadDelegate != null && TempHelper.m_EndImageUploadDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -1019,14 +958,12 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Subscribes a before-navigate handler through the shared connection point.
         /// </summary>
-        public void add_BeforeNavigate(__HTMLed_BeforeNavigateEventHandler NewDelegate) 
+        public void add_BeforeNavigate(__HTMLed_BeforeNavigateEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint == null) {
                     Init();
@@ -1043,34 +980,32 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Removes the first equal before-navigate registration; if it was the last helper of any
         /// kind, the connection point is released.
         /// </summary>
-        public void remove_BeforeNavigate(__HTMLed_BeforeNavigateEventHandler NewDelegate) 
+        public void remove_BeforeNavigate(__HTMLed_BeforeNavigateEventHandler NewDelegate)
         {
-            unchecked {
-                System.Threading.Monitor.Enter(this);
+            System.Threading.Monitor.Enter(this);
             try {
-                if((m_aEventSinkHelpers)is null == false) 
+                if (m_aEventSinkHelpers != null)
                 {
                     int nCount = m_aEventSinkHelpers.Count;
                     int Counter = 0;
                     if (Counter < nCount) {
                         do
                         {
-                            __HTMLed_SinkHelper TempHelper = ((__HTMLed_SinkHelper)(m_aEventSinkHelpers[Counter]));
-                            if ((TempHelper.m_BeforeNavigateDelegate)is null == false && TempHelper.m_BeforeNavigateDelegate.Equals(NewDelegate) == true) {
+                            __HTMLed_SinkHelper TempHelper = (__HTMLed_SinkHelper)m_aEventSinkHelpers[Counter];
+                            if (TempHelper.m_BeforeNavigateDelegate != null && TempHelper.m_BeforeNavigateDelegate.Equals(NewDelegate)) {
                                 m_aEventSinkHelpers.RemoveAt(Counter);
                                 m_ConnectionPoint.Unadvise(TempHelper.m_dwCookie);
                                 if (nCount > 1) break;
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint           = null;
                                 m_aEventSinkHelpers         = null;
-                            break;
+                                break;
                             }
-                            Counter = (int)(Counter + 1);
+                            Counter++;
                         }while(Counter < nCount);
                     }
                 }
@@ -1080,20 +1015,19 @@ namespace lorbeVia {
             }
         }
 
-        }
         /// <summary>
         /// Performs no COM calls; the connection point lookup waits for the first add_. The cast
         /// throws InvalidCastException when the object does not implement
         /// IConnectionPointContainer.
         /// </summary>
-        public __HTMLed_EventProvider(object ConnectionPointContainer) 
+        public __HTMLed_EventProvider(object ConnectionPointContainer)
         {
-            m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(ConnectionPointContainer));
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ConnectionPointContainer;
         }
         /// <summary>
         /// Runs the finalizer, which unadvises every helper and releases the connection point.
         /// </summary>
-        public void Dispose() 
+        public void Dispose()
         {
             // Gets Object.Finalize by reflection and invokes it on this instance; because
             // MethodInfo.Invoke dispatches virtual methods virtually, an override of Finalize on
