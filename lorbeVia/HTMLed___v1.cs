@@ -37,11 +37,10 @@ namespace lorbeVia
         [DispId(1610809395)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        string selectText(    
-            [In, Out] ref int SelStartPos    
-,     
+        string selectText(
+            [In, Out] ref int SelStartPos,
             [In, Out] ref int SelLength
-       );
+        );
 
         /// Dispatch identifier for member insert_Form
         [DispId(1610809410)]
@@ -51,11 +50,10 @@ namespace lorbeVia
         /// Dispatch identifier for member FormatSelection
         [DispId(1610809425)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void FormatSelection(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string OpeningTag    
-,     
+        void FormatSelection(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string OpeningTag,
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ClosingTag
-       );
+        );
 
         /// Dispatch identifier for member RevertToOriginal
         [DispId(1610809446)]
@@ -75,11 +73,10 @@ namespace lorbeVia
         /// Dispatch identifier for member Open_document
         [DispId(1610809472)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Open_document(    
-            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string strURL    
-,     
+        void Open_document(
+            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string strURL,
             [In, Out, Optional, DefaultParameterValue(false)] ref bool openEntireDoc
-       );
+        );
 
         /// Dispatch identifier for member indent_document
         [DispId(1610809473)]
@@ -99,18 +96,17 @@ namespace lorbeVia
         /// Dispatch identifier for member Save_document
         [DispId(1610809476)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Save_document(    
-            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string strFilename    
-,     
+        void Save_document(
+            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string strFilename,
             [In, Out, Optional, DefaultParameterValue(true)] ref bool bEntireDocument
-       );
+        );
 
         /// Dispatch identifier for member print_Document
         [DispId(1610809477)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void print_Document(    
-            [In, Out, Optional, DefaultParameterValue(false)] ref bool DontShowDialog    
-);
+        void print_Document(
+            [In, Out, Optional, DefaultParameterValue(false)] ref bool DontShowDialog
+        );
 
         /// Dispatch identifier for member cut_document
         [DispId(1610809478)]
@@ -170,16 +166,16 @@ namespace lorbeVia
         /// Dispatch identifier for member Insert_Image
         [DispId(1610809489)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Insert_Image(    
-            [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object localImagePath    
-);
+        void Insert_Image(
+            [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object localImagePath
+        );
 
         /// Dispatch identifier for member insertImageFromURL
         [DispId(1610809490)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void insertImageFromURL(    
-            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string ImageURL    
-);
+        void insertImageFromURL(
+            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string ImageURL
+        );
 
         /// Dispatch identifier for member Table_Document
         [DispId(1610809492)]
@@ -235,9 +231,9 @@ namespace lorbeVia
         /// Dispatch identifier for member sendCR
         [DispId(1610809508)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool sendCR(    
-            [In, Out] ref bool bBR    
-);
+        bool sendCR(
+            [In, Out] ref bool bBR
+        );
 
         /// Dispatch identifier for member hwnd
         [DispId(1745027113)]
@@ -445,37 +441,34 @@ namespace lorbeVia
         /// Dispatch identifier for member PutFileFTP
         [DispId(1610809521)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool PutFileFTP(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LocalFile    
-,     
+        bool PutFileFTP(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LocalFile,
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string RemoteFile
-       );
+        );
 
         /// Dispatch identifier for member DeleteFileFTP
         [DispId(1610809522)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool DeleteFileFTP(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string RemoteFile    
-);
+        bool DeleteFileFTP(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string RemoteFile
+        );
 
         /// Dispatch identifier for member GetFileFTP
         [DispId(1610809523)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        bool GetFileFTP(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LocalFile    
-,     
+        bool GetFileFTP(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LocalFile,
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string RemoteFile
-       );
+        );
 
         /// Dispatch identifier for member ListFilesFTP
         [DispId(1610809524)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        clsDirectoryList ListFilesFTP(    
-            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string RemoteDirectory    
-,     
+        clsDirectoryList ListFilesFTP(
+            [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] ref string RemoteDirectory,
             [In, Out, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("*.*")] ref string Filter
-       );
+        );
 
         /// Dispatch identifier for member FTPActionInProgress
         [DispId(1745027098)]
@@ -628,9 +621,9 @@ namespace lorbeVia
         /// Dispatch identifier for member Insert_Image_NoFTP
         [DispId(1610809525)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void Insert_Image_NoFTP(    
-            [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object localImagePath    
-);
+        void Insert_Image_NoFTP(
+            [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object localImagePath
+        );
 
         /// Dispatch identifier for member UploadImages
         [DispId(1745027087)]
@@ -739,18 +732,17 @@ namespace lorbeVia
         /// Dispatch identifier for member setLicenceKey
         [DispId(1610809527)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void setLicenceKey(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LicKey    
-);
+        void setLicenceKey(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LicKey
+        );
 
         /// Dispatch identifier for member InsertAtCursor
         [DispId(1610809528)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void InsertAtCursor(    
-            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HTMLText    
-,     
+        void InsertAtCursor(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string HTMLText,
             [In, Out] ref ed_InsertType insertWhere
-       );
+        );
 
         /// Dispatch identifier for member SpellCheck
         [DispId(1610809530)]
@@ -895,9 +887,9 @@ namespace lorbeVia
         [DispId(1610809537)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object GetCurrentSelection(    
-            [In, Out, Optional, DefaultParameterValue(true)] ref bool HTMLText    
-);
+        object GetCurrentSelection(
+            [In, Out, Optional, DefaultParameterValue(true)] ref bool HTMLText
+        );
 
         /// Dispatch identifier for member SpellingCancel
         [DispId(1610809637)]
