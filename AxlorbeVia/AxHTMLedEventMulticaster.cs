@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 
 namespace AxlorbeVia
 {
-
 	/// <summary>
 	/// With ClassInterfaceType.None, COM gets no generated class interface and sees only the
 	/// methods of the implemented lorbeVia.__HTMLed interface.
@@ -58,7 +57,6 @@ namespace AxlorbeVia
 
 			errNo = e.errNo;
 			errDesc = e.errDesc;
-
 		}
 
 		public virtual void ASCIIKeyPress(ref int keyCode, ref bool shift, ref bool control)
@@ -113,14 +111,12 @@ namespace AxlorbeVia
 
 		public virtual void BeforeLibraryInsert(ref string assetName, ref bool cancel)
 		{
+			__HTMLed_BeforeLibraryInsertEvent e = new __HTMLed_BeforeLibraryInsertEvent(assetName, cancel);
+			this.parent.RaiseOnBeforeLibraryInsert(parent, e);
 
-            __HTMLed_BeforeLibraryInsertEvent e = new __HTMLed_BeforeLibraryInsertEvent(assetName, cancel);
-            this.parent.RaiseOnBeforeLibraryInsert(parent, e);
-
-            assetName = e.assetName;
-            cancel = e.cancel;
-        }
-
+			assetName = e.assetName;
+			cancel = e.cancel;
+		}
 
 		public virtual void BeforeCodeViewChange(ref bool currentlyWYSIWYG, ref bool cancel)
 		{
@@ -129,7 +125,6 @@ namespace AxlorbeVia
 
 			currentlyWYSIWYG = e.currentlyWYSIWYG;
 			cancel = e.cancel;
-
 		}
 
 		/// <summary>
@@ -161,13 +156,10 @@ namespace AxlorbeVia
 		/// </summary>
 		public virtual void DocumentClick(ref object currentElement)
 		{
-
-
 			__HTMLed_DocumentClickEvent e = new __HTMLed_DocumentClickEvent(currentElement);
 			this.parent.RaiseOnDocumentClick(parent, e);
 
 			currentElement = e.currentElement;
-
 		}
 
 		/// <summary>
@@ -178,7 +170,6 @@ namespace AxlorbeVia
 		{
 			System.EventArgs e = new System.EventArgs();
 			this.parent.RaiseOnBeginImageUpload(parent, e);
-
 		}
 
 		public virtual void EndImageUpload()
@@ -200,6 +191,5 @@ namespace AxlorbeVia
 			theFrameName = e.theFrameName;
 			cancelNavigate = e.cancelNavigate;
 		}
-
 	}
 }
