@@ -9,7 +9,6 @@ namespace lorbeVia
     [ComImport]
     public class ISubclassClass : _ISubclass, ISubclass
     {
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809344)]
         public virtual extern int WindowProc([In] int hwnd, [In] int iMsg, [In] int wParam, [In] int lParam);
