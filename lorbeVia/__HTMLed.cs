@@ -55,7 +55,7 @@ namespace lorbeVia
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EndImageUpload();
-        [DispId(0x10)]
+        [DispId(16)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void BeforeNavigate([In, Out, MarshalAs(UnmanagedType.BStr)] ref string TheURL, [MarshalAs(UnmanagedType.BStr), In, Out] ref string TheFrameName, [In, Out] ref bool CancelNavigate);
     }
